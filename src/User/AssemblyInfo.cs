@@ -1,0 +1,5 @@
+namespace DeepL.Models.Account.User
+{
+    class AssemblyInfo
+    { }
+}
