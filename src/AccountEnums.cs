@@ -1,6 +1,4 @@
 using System;
-using DeepL;
-using DeepL.Models.Account.User;
 
 namespace DeepL.Models.Account
 {

@@ -1,5 +1,3 @@
-using DeepL.Models.Account;
-
 namespace DeepL.Models.Account
 {
     /// <summary>Extra login input interface for the <see cref="UserWithIdentity{LoginData}"/>.</summary>

@@ -1,5 +1,3 @@
-using DeepL.Models.Account;
-
 namespace DeepL.Models.Account
 {
     /// <summary>Login data, which is needed to login again with persistent info later.</summary>

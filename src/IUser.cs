@@ -1,5 +1,3 @@
-using DeepL.Models.Account;
-
 namespace DeepL.Models.Account
 {
     /// <summary>Read-only properties of a user</summary>

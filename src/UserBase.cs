@@ -1,5 +1,3 @@
-using DeepL.Models.Account;
-
 namespace DeepL.Models.Account
 {
     /// <summary>Base class of all users.</summary>

@@ -1,5 +1,3 @@
-using DeepL.Models.Account;
-
 namespace DeepL.Models.Account
 {
     /// <summary>Represents no user. This means that no identity is set yet!</summary>

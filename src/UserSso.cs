@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DeepL.Models.Account;
 
 namespace DeepL.Models.Account
 {

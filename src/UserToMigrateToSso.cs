@@ -1,5 +1,3 @@
-using DeepL.Models.Account;
-
 namespace DeepL.Models.Account
 {
     /// <summary>This user is logged in SAML. There must be a valid SAML token in Cookies after the migration.</summary>

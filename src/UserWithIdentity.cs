@@ -1,6 +1,3 @@
-using System;
-using DeepL.Models.Account;
-
 namespace DeepL.Models.Account
 {
     /// <summary>Represents a user with identity. Generic with loginData-Type.</summary>
